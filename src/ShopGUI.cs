@@ -30,8 +30,8 @@ public class ShopGUI : MonoBehaviour {
 
     private void LoadShopData()
     {
-        MoneyConfigMgr monyeCfg = mGameManager.mConfigMgr.mMoneyCfgMgr;
-        foreach(MoneyConfig item in monyeCfg.mItemList)
+        MoneyConfigMgr moneyCfg = mGameManager.mConfigMgr.mMoneyCfgMgr;
+        foreach(MoneyConfig item in moneyCfg.mItemList)
         {
             GameObject itemGameObj = FunctionUtils.LoadPrefab("Prefabs/ShopItem");          
             itemGameObj.transform.SetParent(mGrid.transform);
