@@ -80,7 +80,7 @@ public class ShopGUI : MonoBehaviour {
         }
     }
 
-    public void DiaactiveAllItem()
+    public void DeactivateAllItems()
     {
         foreach(ShopItem shopItem in mItemList)
         {

@@ -18,7 +18,7 @@ public class ShopItem : MonoBehaviour {
         ShopHandler shopHandler = mShopGui.mGameManager.mShopHandler;
         if (!mHasBuy) shopHandler.Buy(mItemType);
         mShopGui.Refresh();
-        mShopGui.DiaactiveAllItem();
+        mShopGui.DeactivateAllItems();
         mActive.SetActive(true);
         shopHandler.SetActiveItem(mItemType);
     }
